@@ -129,7 +129,7 @@ namespace curs
         }
         /// <summary>
         /// Counts 'w' pieces in the 'b' start zone (rows 0..2, columns 4..6) and 'b' pieces in rows
-        /// 4..6, columns 0..3.
+        /// 4..6, columns 0..2.
         /// </summary>
         public int finnish() //проверка на конец игры
         {
@@ -140,16 +140,14 @@ namespace curs
                     if (mas[i, j] == 2) cb++;
                 }
             for(var i=4;i<7;i++)
-                for (var j = 0; j < 4; j++)
+                for (var j = 0; j < 3; j++)
                 {
                     if (mas[i, j] == 1) cw++;
                 }
-            // A win returns before the scores are updated, so onlone and onltwo keep their values
-            // from the previous check.
-            if (cw == 6) return 1;
-            if (cb == 6) return 2;
             onlone = cw;
             onltwo = cb;
+            if (cw == 6) return 1;
+            if (cb == 6) return 2;
             return 0;
         }
     }
