@@ -132,7 +132,7 @@ namespace curs
             }
         }
         /// <summary>
-        /// Marks highlighted cells as move targets. The "h" name sends their click into the 'h'
+        /// Marks highlighted cells as the only move targets. The "h" name sends their click into the 'h'
         /// branch of dbDB.newindex; empty cells get an "n" name.
         /// </summary>
         public void showindex() //метод отрисовывает ход игрока после хода
@@ -143,6 +143,7 @@ namespace curs
                 for (int j = 0; j < 7; j++)
                 {
                     xk = i * 7 + j;
+                    p[xk].Click -= hod;
                     if (db.mas[i, j] == 3)
                     {
                         p[xk].Cursor = Cursors.Hand;
@@ -238,20 +239,20 @@ namespace curs
             L2.Text = db.onltwo.ToString();
         }
         /// <summary>
-        /// Handles a click on a piece: shows its moves and passes the turn. newindex runs before
-        /// the turn check, because the check reads the kind letter that newindex's parse stores.
+        /// Handles a click on a piece: shows its moves and passes the turn. The turn check reads
+        /// the kind letter from the cell's name, so a rejected click keeps the earlier selection.
         /// </summary>
         public void	test(Object sender, EventArgs e) //метод проверяет можно ли ходить с данной клетки
         {
-            clider();
             PictureBox p = (PictureBox)sender;
-            db.newindex(p.Name);
-            if (db.gch != thisnomber)
+            if (p.Name[0] != thisnomber)
             {
                 MessageBox.Show("Сейчас не ты ходишь!", "Ага:)");
             }
             else
             {
+                clider();
+                db.newindex(p.Name);
                 showindex();
                 // The turn flips when moves are shown, not when a move is made.
                 if (thisnomber == 'b') thisnomber = 'w';

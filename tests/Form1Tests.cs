@@ -81,6 +81,26 @@ namespace curs.Tests
         }
 
         [Fact]
+        public void RejectedClick_KeepsSelectedPiece()
+        {
+            Click(Find("w41"));
+            Assert.Equal("Ага:)", ClickToMessage("w50"));
+            Click(Find("h31"));
+            Assert.Same(Cell(22), Find("w31"));
+            Assert.Same(Cell(35), Find("w50"));
+        }
+
+        [Fact]
+        public void OtherPlayersSelection_LeavesEarlierTargetsDead()
+        {
+            Click(Find("w42"));
+            Click(Find("b24"));
+            Click(Find("n43"));
+            Click(Find("h34"));
+            Assert.Same(Cell(25), Find("b34"));
+        }
+
+        [Fact]
         public void FartherMove_IsPenalisedAndPieceStays()
         {
             Click(Find("w40"));
