@@ -132,8 +132,8 @@ namespace curs
             }
         }
         /// <summary>
-        /// Marks highlighted cells as the only move targets. The "h" name sends their click into the 'h'
-        /// branch of dbDB.newindex; empty cells get an "n" name.
+        /// Marks highlighted cells as the only move targets. The "h" name sends their click into
+        /// the 'h' branch of dbDB.newindex; empty cells get an "n" name.
         /// </summary>
         public void showindex() //метод отрисовывает ход игрока после хода
         {
