@@ -9,8 +9,8 @@ namespace curs
     {
         public dbDB() //конструктор инициализирует все переменные для начальной раскладки
         {
-            onlone = 0;
-            onltwo = 0;
+            scoreone = 0;
+            scoretwo = 0;
             for (int i = 0; i < 7; i++)
             {
                 for (int j = 0; j < 7; j++)
@@ -113,8 +113,8 @@ namespace curs
             gy = System.Convert.ToInt32(Z);
             gch = str[0];
         }
-        public int onlone;
-        public int onltwo;
+        public int scoreone;
+        public int scoretwo;
         public void insertindex(string str) //заносит фишку игрока в начальную позицию
         {
             parser(str);
@@ -131,7 +131,7 @@ namespace curs
         /// Counts 'w' pieces in the 'b' start zone (rows 0..2, columns 4..6) and 'b' pieces in rows
         /// 4..6, columns 0..2.
         /// </summary>
-        public int finnish() //проверка на конец игры
+        public int finish() //проверка на конец игры
         {
             int cw=0, cb=0;
             for(var i=0;i<3;i++)
@@ -144,8 +144,8 @@ namespace curs
                 {
                     if (mas[i, j] == 1) cw++;
                 }
-            onlone = cw;
-            onltwo = cb;
+            scoreone = cw;
+            scoretwo = cb;
             if (cw == 6) return 1;
             if (cb == 6) return 2;
             return 0;

@@ -203,23 +203,23 @@ namespace curs
         /// </summary>
         public void info(Label l1,Label l2,Label l3) //метод выводит информацию на рабочую форму о количестве очков у пользователей
         {
-            db.finnish();
+            db.finish();
             L1 = l1;
             L2 = l2;
             L3 = l3;
-            l1.Text = db.onlone.ToString();
-            l2.Text = db.onltwo.ToString();
+            l1.Text = db.scoreone.ToString();
+            l2.Text = db.scoretwo.ToString();
             if (thisnomber == 'b')
                 l3.Text = "№2";
             else
                 l3.Text = "№1";
         }
         /// <summary>
-        /// finnish returns 1 or 2 when a player has won and 0 otherwise.
+        /// finish returns 1 or 2 when a player has won and 0 otherwise.
         /// </summary>
         public void info() //метод ответственный за работу предыдущего метода и вывод победившего игрока
         {
-            var j=db.finnish();
+            var j=db.finish();
             win F = new win();
             if (j == 1)
             {
@@ -235,8 +235,8 @@ namespace curs
                 L3.Text = "№2";
             else
                 L3.Text = "№1";
-            L1.Text = db.onlone.ToString();
-            L2.Text = db.onltwo.ToString();
+            L1.Text = db.scoreone.ToString();
+            L2.Text = db.scoretwo.ToString();
         }
         /// <summary>
         /// Handles a click on a piece: shows its moves and passes the turn. The turn check reads

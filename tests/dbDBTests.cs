@@ -12,27 +12,27 @@ namespace curs.Tests
         }
 
         [Fact]
-        public void Finnish_CountsOnlyTheThreeColumnsOfTheWCorner()
+        public void Finish_CountsOnlyTheThreeColumnsOfTheWCorner()
         {
             var db = Board("b43");
-            Assert.Equal(0, db.finnish());
-            Assert.Equal(0, db.onlone);
+            Assert.Equal(0, db.finish());
+            Assert.Equal(0, db.scoreone);
         }
 
         [Fact]
-        public void Finnish_SixBPiecesInWCorner_Player1WinsWithScore6()
+        public void Finish_SixBPiecesInWCorner_Player1WinsWithScore6()
         {
             var db = Board("b40", "b41", "b42", "b50", "b51", "b52");
-            Assert.Equal(1, db.finnish());
-            Assert.Equal(6, db.onlone);
+            Assert.Equal(1, db.finish());
+            Assert.Equal(6, db.scoreone);
         }
 
         [Fact]
-        public void Finnish_SixWPiecesInBCorner_Player2WinsWithScore6()
+        public void Finish_SixWPiecesInBCorner_Player2WinsWithScore6()
         {
             var db = Board("w04", "w05", "w06", "w14", "w15", "w16");
-            Assert.Equal(2, db.finnish());
-            Assert.Equal(6, db.onltwo);
+            Assert.Equal(2, db.finish());
+            Assert.Equal(6, db.scoretwo);
         }
 
         [Fact]
