@@ -105,12 +105,8 @@ namespace curs
             cgx = gx;
             cgy = gy;
             cgch = gch;
-            gch = str[1];
-            string Z = gch.ToString();
-            gx = System.Convert.ToInt32(Z);
-            gch = str[2];
-            Z = gch.ToString();
-            gy = System.Convert.ToInt32(Z);
+            gx = System.Convert.ToInt32(str[1].ToString());
+            gy = System.Convert.ToInt32(str[2].ToString());
             gch = str[0];
         }
         public int scoreone;
