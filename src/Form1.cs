@@ -8,7 +8,7 @@ namespace curs
         {
             InitializeComponent();
             var P = new pole(this);
-            P.inzilization();
+            P.initialization();
             P.user();
             P.info(label1, label2, label3);
         }

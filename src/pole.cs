@@ -23,7 +23,7 @@ namespace curs
         private int x; //Положение клетки по оси x
         private int y; //Положение клетки по оси y
         private int width = 80;
-        private int higth = 80;
+        private int height = 80;
 
         private Form f; //форма на которой рисуется игровое поле
 
@@ -34,8 +34,8 @@ namespace curs
         public pole(Form F)
         {
             //метод инициализирует все переменные
-            thisnomber = 'w';
-            // thisnomber is set before this line to 'w', so the 'w' pieces move first.
+            thisplayer = 'w';
+            // thisplayer starts at 'w', so the 'w' pieces move first.
             db = new dbDB();
             f = F;
 
@@ -61,7 +61,7 @@ namespace curs
         public void user() //метод отрисовывает начальную позицию пользователя
         {
             width = 10;
-            higth = width;
+            height = width;
             // 'b' pieces fill rows 0..2, columns 4..6. The index j runs over 4+7*i .. 6+7*i, so
             // j-option is the column. For example, j=11 is row 1, column 4, named "b14".
             for (int option = 0,i=0; i < 3; option += 7,i++)
@@ -171,7 +171,7 @@ namespace curs
         /// Turns every leftover highlight (3) back into empty (0), so a target from an earlier
         /// selection cannot be clicked later.
         /// </summary>
-        public void clider() //метод проверяет есть ли клетки с "воспоминаниеми" старого хода игрока
+        public void clear() //метод проверяет есть ли клетки с "воспоминаниеми" старого хода игрока
         {
             for (int i = 0; i < 7; i++)
             {
@@ -187,14 +187,14 @@ namespace curs
         /// </summary>
         public void hod(Object sender, EventArgs e) //метод просчитывает новый ход игрока
         {
-            clider();
+            clear();
             PictureBox p = (PictureBox)sender;
             db.newindex(p.Name);
             showindex();
             hoding();
             info();
         }
-        public char thisnomber;
+        public char thisplayer;
         Label L1;
         Label L2;
         Label L3;
@@ -209,7 +209,7 @@ namespace curs
             L3 = l3;
             l1.Text = db.scoreone.ToString();
             l2.Text = db.scoretwo.ToString();
-            if (thisnomber == 'b')
+            if (thisplayer == 'b')
                 l3.Text = "№2";
             else
                 l3.Text = "№1";
@@ -231,7 +231,7 @@ namespace curs
                 F.Show();
                 F.winnn("Игрок 2");
             }
-            if(thisnomber=='b')
+            if(thisplayer=='b')
                 L3.Text = "№2";
             else
                 L3.Text = "№1";
@@ -245,22 +245,22 @@ namespace curs
         public void	test(Object sender, EventArgs e) //метод проверяет можно ли ходить с данной клетки
         {
             PictureBox p = (PictureBox)sender;
-            if (p.Name[0] != thisnomber)
+            if (p.Name[0] != thisplayer)
             {
                 MessageBox.Show("Сейчас не ты ходишь!", "Ага:)");
             }
             else
             {
-                clider();
+                clear();
                 db.newindex(p.Name);
                 showindex();
                 // The turn flips when moves are shown, not when a move is made.
-                if (thisnomber == 'b') thisnomber = 'w';
-                else thisnomber = 'b';
+                if (thisplayer == 'b') thisplayer = 'w';
+                else thisplayer = 'b';
             }
         }
         // Загрузка PictureBox
-        public void inzilization()
+        public void initialization()
         { //метод рисует строительные плитки
             bool fl = false;
             for (int i = 0; i < 7; ++i)
@@ -281,7 +281,7 @@ namespace curs
                         p[j + i * 7].BackgroundImage = Resources._1;
                     }
                     p[j + i * 7].Location = new Point(x, y);
-                    p[j + i * 7].Size = new Size(width, higth);
+                    p[j + i * 7].Size = new Size(width, height);
                     p[j + i * 7].TabIndex = 0;
 
                    
