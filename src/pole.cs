@@ -224,12 +224,12 @@ namespace curs
             if (j == 1)
             {
                 F.Show();
-                F.winnn("Игрок 1");
+                F.winner("Игрок 1");
             }
             else if(j==2)
             {
                 F.Show();
-                F.winnn("Игрок 2");
+                F.winner("Игрок 2");
             }
             if(thisplayer=='b')
                 L3.Text = "№2";

@@ -9,7 +9,7 @@ namespace curs
             InitializeComponent();
         }
 
-        public void winnn(string name) //выводит имя победившего игрока
+        public void winner(string name) //выводит имя победившего игрока
         {
             label1.Text = name;
         }
